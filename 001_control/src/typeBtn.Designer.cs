@@ -44,6 +44,7 @@ namespace control
             this.lbtxt.Size = new System.Drawing.Size(42, 22);
             this.lbtxt.TabIndex = 4;
             this.lbtxt.Text = "大类";
+            this.lbtxt.MouseEnter += new System.EventHandler(this.lbtxt_MouseEnter);
             // 
             // myop
             // 
@@ -67,6 +68,7 @@ namespace control
             this.pic1.Size = new System.Drawing.Size(33, 33);
             this.pic1.TabIndex = 3;
             this.pic1.TabStop = false;
+            this.pic1.MouseEnter += new System.EventHandler(this.pic1_MouseEnter);
             // 
             // typeBtn
             // 

@@ -1,0 +1,12 @@
+using Xunit;
+
+namespace CovnerToSystem.Tests
+{
+    public class MainWindowTests
+    {
+        [Fact]
+        public void Placeholder()
+        {
+        }
+    }
+}
