@@ -37,7 +37,7 @@ case "$1" in
   test)
     PACKAGES=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
     set +e
-    xvfb-run -a mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+    xvfb-run -a -s "-screen 0 1280x1024x24" mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
       tests/bin/Debug/net48/CovnerToSystem.Tests.dll | tee /tmp/covner-tests.log
     RC=${PIPESTATUS[0]}
     TOTALS=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' /tmp/covner-tests.log | tail -1 | grep -o '[0-9]*' | tr '\n' ' ')

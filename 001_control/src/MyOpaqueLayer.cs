@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -32,7 +33,12 @@ namespace control
                 base.OnPaintBackground(e);
                 return;
             }
-            // What lies beneath: the parent's background, then the controls behind this one.
+            // What lies beneath: the first opaque colour up the parents, the parent's background,
+            // then the controls behind this one.
+            Control p = Parent;
+            while (p.BackColor.A < 255 && p.Parent != null)
+                p = p.Parent;
+            e.Graphics.Clear(p.BackColor);
             ButtonRenderer.DrawParentBackground(e.Graphics, ClientRectangle, this);
             for (int i = Parent.Controls.Count - 1; i > Parent.Controls.GetChildIndex(this); i--)
             {
@@ -45,6 +51,15 @@ namespace control
                     e.Graphics.DrawImage(bmp, c.Left - Left, c.Top - Top);
                 }
             }
+        }
+        /// <summary>
+        /// Under Mono a leave arrives as soon as the layer is shown under the pointer; a leave
+        /// while the pointer is still over the layer is not passed on.
+        /// </summary>
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            if (!ClientRectangle.Contains(PointToClient(Cursor.Position)))
+                base.OnMouseLeave(e);
         }
         protected override void OnPaint(PaintEventArgs e)
         {

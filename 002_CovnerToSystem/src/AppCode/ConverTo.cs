@@ -254,6 +254,9 @@ namespace CovnerToSystem.AppCode
         public static void ConvertPDF2Image(string pdfInputPath, string imageOutputPath, string imageName, int startPageNum, int endPageNum, ImageFormat imageFormat, ConverTo.Definition definition)
         {
             PDFFile pdfFile = PDFFile.Open(pdfInputPath);
+            // Bitmap.Save hands the path to GDI+ as it is, so the "\\" that ConverToMain leaves
+            // at its end must be this system's separator.
+            imageOutputPath = imageOutputPath.Replace('\\', Path.DirectorySeparatorChar);
             //如果路径不存在则创建路径
             if (!Directory.Exists(imageOutputPath))
             {
@@ -302,9 +305,8 @@ namespace CovnerToSystem.AppCode
             iTextSharp.text.Document document = new iTextSharp.text.Document();
             try
             {
-                // FileMode.CreateNew throws if the target PDF already exists, and that throw lands
-                // in the empty catch, so the call returns without writing anything.
-                iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(TargetpathName, FileMode.CreateNew));
+                // FileMode.Create overwrites a PDF left by an earlier run into the same folder.
+                iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(TargetpathName, FileMode.Create));
                 document.Open();
                 for (int i = 0; i < listPath.Count; i++)
                 {
