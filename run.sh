@@ -5,7 +5,7 @@
 set -e
 cd "$(dirname "$0")"
 ROOT=$PWD
-PKGS="mono-devel libgdiplus xvfb xauth poppler-utils libreoffice-writer libreoffice-calc libreoffice-impress libreoffice-draw fonts-wqy-microhei"
+PKGS="postgresql mono-devel libgdiplus xvfb xauth poppler-utils libreoffice-writer libreoffice-calc libreoffice-impress libreoffice-draw fonts-wqy-microhei"
 MISSING=""
 for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || MISSING="$MISSING $p"; done
 if [ -n "$MISSING" ]; then
