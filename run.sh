@@ -5,7 +5,7 @@
 set -e
 cd "$(dirname "$0")"
 ROOT=$PWD
-PKGS="postgresql mono-devel libgdiplus xvfb xauth poppler-utils libreoffice-writer libreoffice-calc libreoffice-impress libreoffice-draw fonts-wqy-microhei"
+PKGS="postgresql mono-devel libgdiplus xvfb xauth openbox poppler-utils libreoffice-writer libreoffice-calc libreoffice-impress libreoffice-draw fonts-wqy-microhei"
 MISSING=""
 for p in $PKGS; do dpkg -s "$p" >/dev/null 2>&1 || MISSING="$MISSING $p"; done
 if [ -n "$MISSING" ]; then
@@ -37,8 +37,10 @@ case "$1" in
   test)
     PACKAGES=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
     set +e
-    xvfb-run -a -s "-screen 0 1280x1024x24" mono "$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-      tests/bin/Debug/net48/CovnerToSystem.Tests.dll | tee /tmp/covner-tests.log
+    # Under Xvfb with a window manager (openbox), so that a window can be minimized.
+    xvfb-run -a -s "-screen 0 1280x1024x24" sh -c "openbox >/dev/null 2>&1 & sleep 1; exec mono \
+      '$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe' tests/bin/Debug/net48/CovnerToSystem.Tests.dll" \
+      | tee /tmp/covner-tests.log
     RC=${PIPESTATUS[0]}
     TOTALS=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' /tmp/covner-tests.log | tail -1 | grep -o '[0-9]*' | tr '\n' ' ')
     set -- $TOTALS

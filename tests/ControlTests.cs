@@ -61,7 +61,7 @@ namespace CovnerToSystem.Tests
         }
 
         [Fact]
-        public void WindowButtonsShowOnHoverTheMenuOpensAndTheDragHandlerRuns()
+        public void WindowButtonsShowOnHoverAndMenuDragAndMinimizeWork()
         {
             using (Frm_Main frm = Ui.MainWindow())
             {
@@ -80,6 +80,13 @@ namespace CovnerToSystem.Tests
                 menu.Close();
                 // The drag handler calls user32's ReleaseCapture and SendMessage.
                 Ui.Raise(Ui.Find<Panel>(frm, "pltop"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Ui.Raise(Ui.Find<MyOpaqueLayer>(frm, "btmin"), "OnClick");
+                for (int wait = 0; wait < 40 && frm.WindowState != FormWindowState.Minimized; wait++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                    Application.DoEvents();
+                }
+                Assert.Equal(FormWindowState.Minimized, frm.WindowState);
             }
         }
     }
