@@ -21,7 +21,10 @@ namespace Aspose.Words
         public Document(string fileName)
         {
             this.fileName = fileName;
-            if (File.ReadAllBytes(fileName)[0] == 0xD0)
+            bool compoundFile;
+            using (FileStream stream = File.OpenRead(fileName))
+                compoundFile = stream.ReadByte() == 0xD0;
+            if (compoundFile)
             {
                 using (RootStorage root = RootStorage.OpenRead(fileName))
                 using (root.OpenStream("WordDocument")) { }
