@@ -1,6 +1,7 @@
 // Stand-in for Aspose.Pdf, a paid library that is not served here. It counts a PDF's pages with
 // PDFsharp, saves it as DOC through LibreOffice's PDF import, and saves it with ExcelSaveOptions
 // as an Excel sheet that holds the PDF's text (poppler's pdftotext), a line to a row.
+using System;
 using System.IO;
 using System.Text;
 using PdfSharp.Pdf.IO;
@@ -21,7 +22,7 @@ namespace Aspose.Pdf
         public int Count { get; internal set; }
     }
 
-    public class Document
+    public class Document : IDisposable
     {
         private readonly string fileName;
 
@@ -55,6 +56,13 @@ namespace Aspose.Pdf
             {
                 File.Delete(csvPath);
             }
+        }
+
+        /// <summary>
+        /// Nothing is held open: the file is read in the constructor and again by Save.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

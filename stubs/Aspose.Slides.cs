@@ -12,7 +12,7 @@ namespace Aspose.Slides
         public int Count { get; internal set; }
     }
 
-    public class Presentation
+    public class Presentation : IDisposable
     {
         private const int RT_Slide = 0x03EE;
         private readonly string fileName;
@@ -40,6 +40,13 @@ namespace Aspose.Slides
         public void Save(string fileName, Export.SaveFormat format)
         {
             Stubs.Tools.Convert(this.fileName, "pdf", fileName);
+        }
+
+        /// <summary>
+        /// Nothing is held open: the file is read in the constructor and again by Save.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

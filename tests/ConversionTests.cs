@@ -135,7 +135,7 @@ namespace CovnerToSystem.Tests
         }
 
         [Fact]
-        public void ImagesBecomeOnePdfOfAPageEachAlsoWhenRunTwice()
+        public void ImagesBecomeOnePdfOfAPageEachAlsoWhenRunTwiceAndABrokenImageFailsTheRun()
         {
             string[] images = { Path.Combine(dir, "wide.jpg"), Path.Combine(dir, "small.jpg") };
             using (Bitmap wide = new Bitmap(1200, 500))
@@ -149,6 +149,9 @@ namespace CovnerToSystem.Tests
                 File.WriteAllText(Path.Combine(output, "wide.pdf"), "");
                 Start(frm);
                 Assert.Equal(2, PdfPages("wide.pdf"));
+                File.WriteAllText(images[1], "not an image");
+                Assert.Equal("", frm.start());
+                Assert.All(Rows(frm), row => Assert.Equal("转换失败", row[3]));
             }
         }
 

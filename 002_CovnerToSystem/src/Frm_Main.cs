@@ -223,6 +223,7 @@ namespace CovnerToSystem
             // controls.
             Pen myPen = new Pen(Color.FromArgb(33, 99, 148));
             e.Graphics.DrawRectangle(myPen, 0, 0, this.Width - 1, this.Height - 1);
+            myPen.Dispose();
         }
         private void load_frm()
         {

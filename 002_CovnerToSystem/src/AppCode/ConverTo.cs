@@ -170,6 +170,7 @@ namespace CovnerToSystem.AppCode
 
                 Aspose.Slides.Presentation dc = new Aspose.Slides.Presentation(ScrFilePath);
                 SrcFilePages = dc.Slides.Count.ToString();
+                dc.Dispose();
             }
             else if (Canshu.ConverId == "I2P")
             {
@@ -180,6 +181,7 @@ namespace CovnerToSystem.AppCode
             {
                 Aspose.Pdf.Document dc = new Aspose.Pdf.Document(ScrFilePath);
                 SrcFilePages = dc.Pages.Count.ToString();
+                dc.Dispose();
             }
         }
 
@@ -213,17 +215,20 @@ namespace CovnerToSystem.AppCode
                 {
                     Aspose.Slides.Presentation dc = new Aspose.Slides.Presentation(fileinfo[0]);
                     dc.Save(TargetpathName + ".pdf", Aspose.Slides.Export.SaveFormat.Pdf);
+                    dc.Dispose();
                 }
                 else if (fileinfo[4] == "P2W")
                 {
                     Aspose.Pdf.Document dc = new Aspose.Pdf.Document(fileinfo[0]);
                     dc.Save(TargetpathName + ".doc", Aspose.Pdf.SaveFormat.Doc);
+                    dc.Dispose();
                 }
                 else if (fileinfo[4] == "P2E")
                 {
                     Aspose.Pdf.Document dc = new Aspose.Pdf.Document(fileinfo[0]);
                     Aspose.Pdf.ExcelSaveOptions excelSo = new Aspose.Pdf.ExcelSaveOptions();
                     dc.Save(TargetpathName + ".xls", excelSo);
+                    dc.Dispose();
                 }
                 else if (fileinfo[4] == "P2I")
                 {
@@ -280,19 +285,25 @@ namespace CovnerToSystem.AppCode
                 endPageNum = tempPageNum;
             }
 
-            // Both bounds are inclusive and 1-based here; the renderer takes a 0-based page index,
-            // so page i is fetched as i - 1.
-            for (int i = startPageNum; i <= endPageNum; i++)
+            try
             {
-                //56为每英尺的分辨率
-                Bitmap pageImage = pdfFile.GetPageImage(i - 1, 56 * (int)definition);
-                // Output name is directory + imageName + page number + "." + format name, with no
-                // separator, so imageOutputPath must end with a backslash; with "PdfToImage", page
-                // 3 and Jpeg it yields ...\PdfToImage3.Jpeg.
-                pageImage.Save(imageOutputPath + imageName + i.ToString() + "." + imageFormat.ToString(), imageFormat);
-                pageImage.Dispose();//释放此 Image（在后面无法再使用此 Image，因为它的所有资源都被释放了）
+                // Both bounds are inclusive and 1-based here; the renderer takes a 0-based page index,
+                // so page i is fetched as i - 1.
+                for (int i = startPageNum; i <= endPageNum; i++)
+                {
+                    //56为每英尺的分辨率
+                    Bitmap pageImage = pdfFile.GetPageImage(i - 1, 56 * (int)definition);
+                    // Output name is directory + imageName + page number + "." + format name, with no
+                    // separator, so imageOutputPath must end with a backslash; with "PdfToImage", page
+                    // 3 and Jpeg it yields ...\PdfToImage3.Jpeg.
+                    pageImage.Save(imageOutputPath + imageName + i.ToString() + "." + imageFormat.ToString(), imageFormat);
+                    pageImage.Dispose();//释放此 Image（在后面无法再使用此 Image，因为它的所有资源都被释放了）
+                }
             }
-            pdfFile.Dispose();
+            finally
+            {
+                pdfFile.Dispose();
+            }
         }
 
         /// <summary>
@@ -323,15 +334,17 @@ namespace CovnerToSystem.AppCode
                     // Every image is re-encoded as JPEG before it is added, one after another in
                     // listPath order.
                     img0 = iTextSharp.text.Image.GetInstance(img, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    img.Dispose();
+                    image.Dispose();
                     document.Add(img0);
                 }
             }
-            catch (Exception ex)
+            finally
             {
+                // Close runs even after a failure inside the loop, so a partly built document is
+                // still finished; the failure itself goes on to ConverToMain.
+                document.Close();
             }
-            // Close runs even after a failure inside the loop, so a partly built document is still
-            // finished.
-            document.Close();
         }
     }
 }
