@@ -300,7 +300,7 @@ namespace CovnerToSystem
             this.pltop.Name = "pltop";
             this.pltop.Size = new System.Drawing.Size(798, 99);
             this.pltop.TabIndex = 0;
-            this.pltop.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel1_MouseDown);
+            this.pltop.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pltop_MouseDown);
             // 
             // pictureBox1
             // 
@@ -422,7 +422,7 @@ namespace CovnerToSystem
             this.pctadver.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pctadver.TabIndex = 14;
             this.pctadver.TabStop = false;
-            this.pctadver.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox2_MouseDown);
+            this.pctadver.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pctadver_MouseDown);
             // 
             // pllogin
             // 
@@ -523,8 +523,8 @@ namespace CovnerToSystem
             this.Padding = new System.Windows.Forms.Padding(1);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "转换大师-转换宝";
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Form1_Paint);
+            this.Load += new System.EventHandler(this.Frm_Main_Load);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Frm_Main_Paint);
             this.plright.ResumeLayout(false);
             this.plleft.ResumeLayout(false);
             this.contextMenuStrip1.ResumeLayout(false);

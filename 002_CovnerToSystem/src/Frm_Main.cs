@@ -36,7 +36,7 @@ namespace CovnerToSystem
         public const int SC_MOVE = 0xF010;
         public const int HTCAPTION = 0x0002;
         //鼠标事件
-        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        private void Frm_Main_MouseDown(object sender, MouseEventArgs e)
         {
             //拖动事件
             ReleaseCapture();
@@ -46,17 +46,17 @@ namespace CovnerToSystem
             SendMessage(this.Handle, WM_SYSCOMMAND, 0xF012, 0);
         }
 
-        private void panel1_MouseDown(object sender, MouseEventArgs e)
+        private void pltop_MouseDown(object sender, MouseEventArgs e)
         {
-            Form1_MouseDown(sender, e);
+            Frm_Main_MouseDown(sender, e);
         }
-        private void pictureBox2_MouseDown(object sender, MouseEventArgs e)
+        private void pctadver_MouseDown(object sender, MouseEventArgs e)
         {
-            Form1_MouseDown(sender, e);
+            Frm_Main_MouseDown(sender, e);
         }
         private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
-            Form1_MouseDown(sender, e);
+            Frm_Main_MouseDown(sender, e);
         }
         private string fPath(string fileName)
         {
@@ -210,13 +210,13 @@ namespace CovnerToSystem
         /// The banner is loaded before frm_ini, because frm_ini ends in load_frm, which may block
         /// on the automatic network login.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void Frm_Main_Load(object sender, EventArgs e)
         {
             getAdver();
             frm_ini(sender,e);
         }
 
-        private void Form1_Paint(object sender, PaintEventArgs e)
+        private void Frm_Main_Paint(object sender, PaintEventArgs e)
         {          
             // DrawRectangle covers width + 1 pixels, so subtracting 1 keeps the border on the last
             // visible column and row. The form's 1 px padding leaves that strip free of child
@@ -394,41 +394,41 @@ namespace CovnerToSystem
                 lbname.Location = new System.Drawing.Point(lbwel.Left + lbwel.Width, 14);
                 this.pllogin.Controls.Add(lbname);
                 //过期时间
-                Label ps = new Label();
+                Label lbtitle = new Label();
                 Label lbtime = new Label();
                 // VIP users see their expiry date; everyone else sees a balance line and a top-up
                 // link.
                 if (AppCode.Canshu.IsvalidUser)
                 {
-                    ps.AutoSize = true;
-                    ps.Text = "VIP有效期:";
-                    ps.ForeColor = System.Drawing.Color.White;
-                    ps.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-                    ps.Location = new System.Drawing.Point(lbname.Left + lbname.Width + 2, 14);
-                    this.pllogin.Controls.Add(ps);
+                    lbtitle.AutoSize = true;
+                    lbtitle.Text = "VIP有效期:";
+                    lbtitle.ForeColor = System.Drawing.Color.White;
+                    lbtitle.Font = new System.Drawing.Font("微软雅黑", 10.5F);
+                    lbtitle.Location = new System.Drawing.Point(lbname.Left + lbname.Width + 2, 14);
+                    this.pllogin.Controls.Add(lbtitle);
                     //过期时间
                     lbtime.AutoSize = true;
                     lbtime.Text = AppCode.Canshu.EndTime;
                     lbtime.ForeColor = System.Drawing.Color.Red;
                     lbtime.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-                    lbtime.Location = new System.Drawing.Point(ps.Left + ps.Width, 14);
+                    lbtime.Location = new System.Drawing.Point(lbtitle.Left + lbtitle.Width, 14);
                     this.pllogin.Controls.Add(lbtime);
                 }
                 else
                 {
 
-                    ps.AutoSize = true;
-                    ps.Text = "余额:";
-                    ps.ForeColor = System.Drawing.Color.White;
-                    ps.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-                    ps.Location = new System.Drawing.Point(lbname.Left + lbname.Width+10, 14);
-                    this.pllogin.Controls.Add(ps);
+                    lbtitle.AutoSize = true;
+                    lbtitle.Text = "余额:";
+                    lbtitle.ForeColor = System.Drawing.Color.White;
+                    lbtitle.Font = new System.Drawing.Font("微软雅黑", 10.5F);
+                    lbtitle.Location = new System.Drawing.Point(lbname.Left + lbname.Width+10, 14);
+                    this.pllogin.Controls.Add(lbtitle);
                     //余额
                     lbtime.AutoSize = true;
                     lbtime.Text ="0元";
                     lbtime.ForeColor = System.Drawing.Color.Red;
                     lbtime.Font = new System.Drawing.Font("微软雅黑", 10.5F);
-                    lbtime.Location = new System.Drawing.Point(ps.Left + ps.Width, 14);
+                    lbtime.Location = new System.Drawing.Point(lbtitle.Left + lbtitle.Width, 14);
                     this.pllogin.Controls.Add(lbtime);
 
                     //去充值按钮

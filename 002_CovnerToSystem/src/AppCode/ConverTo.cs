@@ -144,23 +144,23 @@ namespace CovnerToSystem.AppCode
         /// <summary>
         /// 获取要转换的文件的信息
         /// </summary>
-        /// <param name="ScrFilePath"></param>
-        public void getFileInfo(string ScrFilePath)
+        /// <param name="SrcFilePath"></param>
+        public void getFileInfo(string SrcFilePath)
         {
-            FileInfo Fileinfo = new FileInfo(ScrFilePath);
+            FileInfo Fileinfo = new FileInfo(SrcFilePath);
             // Size is the raw length in bytes, kept as a string.
             SrcFileSize = Fileinfo.Length.ToString();
-            SrcFileName = ScrFilePath;
+            SrcFileName = SrcFilePath;
             // Reads the mode from Canshu.ConverId, not from a parameter, so that value must be set
             // before this is called.
             if (Canshu.ConverId == "W2P")
             {
-                Aspose.Words.Document dc = new Aspose.Words.Document(ScrFilePath);
+                Aspose.Words.Document dc = new Aspose.Words.Document(SrcFilePath);
                 SrcFilePages = dc.PageCount.ToString();
             }
             else if (Canshu.ConverId == "E2P")
             {
-                Aspose.Cells.Workbook dc = new Aspose.Cells.Workbook(ScrFilePath);
+                Aspose.Cells.Workbook dc = new Aspose.Cells.Workbook(SrcFilePath);
                 // For workbooks the "page" count is the number of worksheets, and for
                 // presentations it is the number of slides.
                 SrcFilePages = dc.Worksheets.Count.ToString();
@@ -168,7 +168,7 @@ namespace CovnerToSystem.AppCode
             else if (Canshu.ConverId == "Ppt2P")
             {
 
-                Aspose.Slides.Presentation dc = new Aspose.Slides.Presentation(ScrFilePath);
+                Aspose.Slides.Presentation dc = new Aspose.Slides.Presentation(SrcFilePath);
                 SrcFilePages = dc.Slides.Count.ToString();
                 dc.Dispose();
             }
@@ -179,7 +179,7 @@ namespace CovnerToSystem.AppCode
             }
             else
             {
-                Aspose.Pdf.Document dc = new Aspose.Pdf.Document(ScrFilePath);
+                Aspose.Pdf.Document dc = new Aspose.Pdf.Document(SrcFilePath);
                 SrcFilePages = dc.Pages.Count.ToString();
                 dc.Dispose();
             }
