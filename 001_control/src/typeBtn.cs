@@ -127,7 +127,7 @@ namespace control
             }
             set
             {
-                _isshow = (bool)value;
+                _isshow = value;
                 this.Invalidate();
             }
         }

@@ -40,10 +40,10 @@ namespace CovnerToSystem
         {
             //拖动事件
             ReleaseCapture();
-            // 0xF012 is SC_MOVE | HTCAPTION (0xF010 + 0x0002), which makes Windows drag the window
-            // as if its caption were grabbed. The mouse capture must be released first, or the
-            // system move loop never gets the mouse.
-            SendMessage(this.Handle, WM_SYSCOMMAND, 0xF012, 0);
+            // SC_MOVE | HTCAPTION makes Windows drag the window as if its caption were grabbed.
+            // The mouse capture must be released first, or the system move loop never gets the
+            // mouse.
+            SendMessage(this.Handle, WM_SYSCOMMAND, SC_MOVE | HTCAPTION, 0);
         }
 
         private void pltop_MouseDown(object sender, MouseEventArgs e)
@@ -138,8 +138,7 @@ namespace CovnerToSystem
         {
         // Opens the menu 25 px below the top of the 23 px-high button, so it appears just under
         // it.
-        Point pt=new Point(0,25);
-            this.contextMenuStrip1.Show(this.mabouts, pt);
+            this.contextMenuStrip1.Show(this.mabouts, new Point(0, 25));
         }
 
         private void mabouts_MouseLeave(object sender, EventArgs e)
@@ -315,10 +314,9 @@ namespace CovnerToSystem
         private void lblogin_Click(object sender, EventArgs e)
         {
             //登入
-            bool done=AppCode.UserInfo.isconnect();
             // The connectivity check runs before credentials are sent, so an offline user gets a
             // network message rather than a login error.
-            if (!done)
+            if (!AppCode.UserInfo.isconnect())
             {
                 MessageBox.Show("网络连接失败，请检查网格连接");
                 return;
@@ -452,10 +450,9 @@ namespace CovnerToSystem
         private void lbreg_Click(object sender, EventArgs e)
         {
             Frm_Reg frm = new Frm_Reg();
-            DialogResult loginok = frm.ShowDialog();
             // The status panel is refreshed only when the registration dialog reports OK; a cancel
             // leaves the login inputs in place.
-            if (loginok == DialogResult.OK)
+            if (frm.ShowDialog() == DialogResult.OK)
             {
                 loginStateContrl();
             }
@@ -470,12 +467,12 @@ namespace CovnerToSystem
         {
             // The id and login name are URL-escaped so that spaces or '&' in a name cannot break
             // the query string. The "+ \"\"" turns a null into an empty value.
-            Process proc = Process.Start(CovnerToSystem.AppCode.Canshu.payurl + "?srcid=" + Uri.EscapeDataString(CovnerToSystem.AppCode.Canshu.Id + "") + "&srcsystem=" + Uri.EscapeDataString(CovnerToSystem.AppCode.Canshu.LoginName + ""));
+            Process.Start(CovnerToSystem.AppCode.Canshu.payurl + "?srcid=" + Uri.EscapeDataString(CovnerToSystem.AppCode.Canshu.Id + "") + "&srcsystem=" + Uri.EscapeDataString(CovnerToSystem.AppCode.Canshu.LoginName + ""));
         }
 
         private void label4_Click(object sender, EventArgs e)
         {
-            Process proc = Process.Start(CovnerToSystem.AppCode.Canshu.qq);
+            Process.Start(CovnerToSystem.AppCode.Canshu.qq);
         }
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
@@ -485,7 +482,7 @@ namespace CovnerToSystem
 
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            Process proc = Process.Start(CovnerToSystem.AppCode.Canshu.url);
+            Process.Start(CovnerToSystem.AppCode.Canshu.url);
         }
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
@@ -501,8 +498,7 @@ namespace CovnerToSystem
         /// </summary>
         private void getAdver()
         {
-            bool done= AppCode.UserInfo.isconnect();
-            if (!done)
+            if (!AppCode.UserInfo.isconnect())
             {
                 this.pctadver.Image = Properties.Resources.banner;
                 return;

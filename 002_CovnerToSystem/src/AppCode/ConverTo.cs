@@ -191,43 +191,41 @@ namespace CovnerToSystem.AppCode
             bool isRight = false;
             try
             {
-                string TargetpathName = targetPath;
-
                 // fileinfo[4] carries the conversion code and fileinfo[0] the source path;
                 // targetPath has no extension, and each branch appends the one for its output
                 // format.
                 if (fileinfo[4] == "W2P")
                 {
                     Aspose.Words.Document dc = new Aspose.Words.Document(fileinfo[0]);
-                    dc.Save(TargetpathName + ".pdf", Aspose.Words.SaveFormat.Pdf);
+                    dc.Save(targetPath + ".pdf", Aspose.Words.SaveFormat.Pdf);
                 }
                 else if (fileinfo[4] == "E2P")
                 {
                     Aspose.Cells.Workbook dc = new Aspose.Cells.Workbook(fileinfo[0]);
-                    dc.Save(TargetpathName + ".pdf", Aspose.Cells.SaveFormat.Pdf);
+                    dc.Save(targetPath + ".pdf", Aspose.Cells.SaveFormat.Pdf);
                 }
                 else if (fileinfo[4] == "I2P")
                 {
                     // Image-to-PDF reads the files in listPath, not fileinfo[0].
-                    ExportDataIntoPDF(TargetpathName + ".pdf", listPath);
+                    ExportDataIntoPDF(targetPath + ".pdf", listPath);
                 }
                 else if (fileinfo[4] == "Ppt2P")
                 {
                     Aspose.Slides.Presentation dc = new Aspose.Slides.Presentation(fileinfo[0]);
-                    dc.Save(TargetpathName + ".pdf", Aspose.Slides.Export.SaveFormat.Pdf);
+                    dc.Save(targetPath + ".pdf", Aspose.Slides.Export.SaveFormat.Pdf);
                     dc.Dispose();
                 }
                 else if (fileinfo[4] == "P2W")
                 {
                     Aspose.Pdf.Document dc = new Aspose.Pdf.Document(fileinfo[0]);
-                    dc.Save(TargetpathName + ".doc", Aspose.Pdf.SaveFormat.Doc);
+                    dc.Save(targetPath + ".doc", Aspose.Pdf.SaveFormat.Doc);
                     dc.Dispose();
                 }
                 else if (fileinfo[4] == "P2E")
                 {
                     Aspose.Pdf.Document dc = new Aspose.Pdf.Document(fileinfo[0]);
                     Aspose.Pdf.ExcelSaveOptions excelSo = new Aspose.Pdf.ExcelSaveOptions();
-                    dc.Save(TargetpathName + ".xls", excelSo);
+                    dc.Save(targetPath + ".xls", excelSo);
                     dc.Dispose();
                 }
                 else if (fileinfo[4] == "P2I")
@@ -238,12 +236,12 @@ namespace CovnerToSystem.AppCode
                     string FilePathToSave = targetPath.Substring(0, targetPath.LastIndexOf("\\") + 1);
                     // fileinfo[2] must parse as an integer end page; a value above the page count
                     // is clamped to the last page inside ConvertPDF2Image.
-                    ConvertPDF2Image(fileinfo[0], FilePathToSave, "PdfToImage", 1, int.Parse(fileinfo[2]), ImageFormat.Jpeg, CovnerToSystem.AppCode.ConverTo.Definition.Six);
+                    ConvertPDF2Image(fileinfo[0], FilePathToSave, "PdfToImage", 1, int.Parse(fileinfo[2]), ImageFormat.Jpeg, Definition.Six);
                 }
 
                 isRight = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 isRight = false;
 
