@@ -19,7 +19,7 @@ sql() { su postgres -c "psql -tAc \"$1\""; }
 sql "select 1 from pg_roles where rolname='covner'" | grep -q 1 || sql "create role covner login password 'covner'"
 if ! sql "select 1 from pg_database where datname='covner'" | grep -q 1; then
   su postgres -c "createdb -O covner covner"
-  PGPASSWORD=covner psql -q -h 127.0.0.1 -U covner -d covner -f 002_CovnerToSystem/src/DB/schema.sql -f stubs/seed.sql
+  PGPASSWORD=covner psql -q -h 127.0.0.1 -U covner -d covner -f CovnerToSystem/DB/schema.sql -f stubs/seed.sql
 fi
 
 # The site stand-in: stubs/site served on 127.0.0.1:8089.
@@ -33,7 +33,7 @@ export MONO_IOMAP=all LD_LIBRARY_PATH="$ROOT/stubs/bin/Debug/net48${LD_LIBRARY_P
 
 case "$1" in
   start)
-    exec mono 002_CovnerToSystem/src/bin/Debug/net48/CovnerToSystem.exe ;;
+    exec mono CovnerToSystem/bin/Debug/net48/CovnerToSystem.exe ;;
   test)
     PACKAGES=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
     set +e
